@@ -1,0 +1,60 @@
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using System.Web;
+using IxverenLibs;
+
+namespace SellaNia
+{
+    /// <summary>
+    /// This has the same shape as AddPPNotesRequest. Which members of NotesData an edit needs is
+    /// not fixed by this type.
+    /// </summary>
+    public class EditPPNotesRequest
+    {
+        /// <summary>
+        /// Paramter is used to mention the Transaction user ID
+        /// </summary>
+        string _UserID;
+        [DataMember]
+        public string UserID
+        {
+            get { return _UserID; }
+            set { _UserID = value; }
+        }
+
+        /// <summary>
+        /// Paramter is used to mention the User Login Password
+        /// </summary>
+        string _UserPwd;
+        [DataMember]
+        public string UserPwd
+        {
+            get { return _UserPwd; }
+            set { _UserPwd = value; }
+        }
+
+        /// <summary>
+        /// Paramter is used to mention the Database name which to be operated
+        /// </summary>
+        string _Database;
+        [DataMember]
+        public string Database
+        {
+            get { return _Database; }
+            set { _Database = value; }
+        }
+
+       
+        /// <summary>
+        /// The record is deserialized without running constructors, so it is null when omitted
+        /// rather than an empty record.
+        /// </summary>
+        tbl_DocNotes _NotesData;
+        [DataMember]
+        public tbl_DocNotes NotesData
+        {
+            get { return _NotesData; }
+            set { _NotesData = value; }
+        }
+    }
+}
