@@ -1,7 +1,7 @@
 namespace SellaNia
 {
     using System.Collections.Generic;
-    using IntegraLibs;
+    using IxverenLibs;
     using System.Runtime.Serialization;
     using System.Web;
     using System.ServiceModel;

@@ -1,5 +1,5 @@
 using System.Runtime.Serialization;
-using IntegraLibs;
+using IxverenLibs;
 namespace SellaNia
 {
     public class GetAccountGroupDetailsResponse

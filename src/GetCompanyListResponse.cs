@@ -1,4 +1,4 @@
-using IntegraLibs;
+using IxverenLibs;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 

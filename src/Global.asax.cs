@@ -3,7 +3,7 @@ namespace SellaNia
     using System;
     using System.Web;
     using System.Web.Services;
-    using IntegraLibs;
+    using IxverenLibs;
     using System.ServiceModel;
     using System.ServiceModel.Web;
     using CrystalDecisions.CrystalReports.Engine;

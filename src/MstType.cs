@@ -4,7 +4,7 @@ namespace SellaNia
     using System.ServiceModel;
     using System.Web;
     using CrystalDecisions.CrystalReports.Engine;
-    using IntegraLibs;
+    using IxverenLibs;
 
     /// <summary>
     /// VoucherNo is the only member beyond the shared Code and Description pair, so a saved

@@ -1,6 +1,6 @@
 namespace SellaNia
 {
-    using IntegraLibs;
+    using IxverenLibs;
     using System.Runtime.Serialization;
     using CrystalDecisions.CrystalReports.Engine;
     using System.Web;

@@ -1,6 +1,6 @@
 using System.Runtime.Serialization;
 using System.ServiceModel;
-using IntegraLibs;
+using IxverenLibs;
 using System.Collections.Generic;
 
 namespace SellaNia

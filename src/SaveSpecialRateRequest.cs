@@ -1,6 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using IntegraLibs;
+using IxverenLibs;
 using System.Collections.Generic;
 
 namespace SellaNia

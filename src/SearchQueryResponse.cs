@@ -1,4 +1,4 @@
-using IntegraLibs;
+using IxverenLibs;
 using System.Runtime.Serialization;
 
 namespace SellaNia

@@ -1,4 +1,4 @@
-using IntegraLibs;
+using IxverenLibs;
 
 namespace SellaNia
 {

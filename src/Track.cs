@@ -2,7 +2,7 @@ namespace SellaNia
 {
     using System;
     using System.Collections.Generic;
-    using IntegraLibs;
+    using IxverenLibs;
     using System.Runtime.Serialization;
 
     # region vbClass
