@@ -19,6 +19,7 @@ namespace SellaNia
     /// present in the incoming message, but its value may still be null, so callers cannot leave a
     /// member out just because it is empty.
     /// </summary>
+    [DataContract]
     public class GetDeliverySheetDetailsRequest
     {
         string _UserID;
@@ -41,6 +42,7 @@ namespace SellaNia
         [DataMember(IsRequired = true, Order = 6, Name = "Route")] public string Route { get => this._Route; set => this._Route = value; }
     }
 
+    [DataContract]
     public class CreateAgentScanRequest
     {
         string _UserID;
@@ -60,6 +62,7 @@ namespace SellaNia
         /// </summary>
         [DataMember(IsRequired = true, Order = 5, Name = "ManifestData")] public IxverenLibs.ManifestDataList ManifestData { get => this._ManifestData; set => this._ManifestData = value; }
     }
+    [DataContract]
     public class CreateLogUpdateRequest
     {
         string _UserID;
@@ -74,6 +77,7 @@ namespace SellaNia
     /// This has the same three required members as MastersRequest, but MastersRequest adds an
     /// optional Database at Order 3.
     /// </summary>
+    [DataContract]
     public class MastersListRequest
     {
         string _UserID;
@@ -84,6 +88,7 @@ namespace SellaNia
         [DataMember(IsRequired = true, Order = 2, Name = "MasterType")] public string MasterType { get => this._MasterType; set => this._MasterType = value; }
     }
 
+    [DataContract]
     public class MastersRequest
     {
         string _UserID;
@@ -104,6 +109,7 @@ namespace SellaNia
     /// This takes the three members of MastersListRequest and adds Origin and Destination at Orders
     /// 3 and 4. Both are required, so a filtered list request always names both.
     /// </summary>
+    [DataContract]
     public class MastersListRequestFilt
     {
         string _UserID;
@@ -118,6 +124,7 @@ namespace SellaNia
         [DataMember(IsRequired = true, Order = 4, Name = "Destination")] public string Destination { get => this._Destination; set => this._Destination = value; }
     }
 
+    [DataContract]
     public class GetMastersDetailsRequest
     {
         string _UserID;
@@ -144,6 +151,7 @@ namespace SellaNia
         [DataMember(IsRequired = false, Order = 6, Name = "Database")] public string Database { get => this._Database; set => this._Database = value; }
     }
 
+    [DataContract]
     public class GetTrackDetailsRequest
     {
         string _Track_Id;
@@ -158,6 +166,7 @@ namespace SellaNia
     /// Unlike most requests in this file, this one carries no UserID or UserPwd members. All six
     /// members are required.
     /// </summary>
+    [DataContract]
     public class SendEMailRequest
     {
         string _MailRef;
@@ -186,6 +195,7 @@ namespace SellaNia
     /// Only WhrSeek and Database are optional. The other five members, FldRtn at Order 6 included,
     /// must always be present.
     /// </summary>
+    [DataContract]
     public class SEEKRequest
     {
         string _UserID;
@@ -215,6 +225,7 @@ namespace SellaNia
     /// order at Orders 0 to 5. Their report-specific members start at Order 6, so a change to the
     /// shared members needs to be made in all four to keep them aligned.
     /// </summary>
+    [DataContract]
     public class GetDelvAllocPrintRequest
     {
         string _UserID;
@@ -242,6 +253,7 @@ namespace SellaNia
         [DataMember(IsRequired = true, Order = 9, Name = "DSheetDate")] public string DSheetDate { get => this._DSheetDate; set => this._DSheetDate = value; }
     }
 
+    [DataContract]
     public class GetPickAllocPrintRequest
     {
         string _UserID;
@@ -274,6 +286,7 @@ namespace SellaNia
         [DataMember(IsRequired = true, Order = 11, Name = "PSheetDate2")] public string PSheetDate2 { get => this._PSheetDate2; set => this._PSheetDate2 = value; }
     }
 
+    [DataContract]
     public class GetManifestScanPrintRequest
     {
         string _UserID;
@@ -297,6 +310,7 @@ namespace SellaNia
     /// <summary>
     /// The statement request takes an account code and a date pair after the shared six members.
     /// </summary>
+    [DataContract]
     public class GetDeliveryStatementPrintRequest
     {
         string _UserID;

@@ -1,6 +1,7 @@
 namespace SellaNia.Tests
 {
     using System.Collections.Generic;
+    using System.Runtime.Serialization;
     using Xunit;
 
     /// <summary>
@@ -8,6 +9,24 @@ namespace SellaNia.Tests
     /// </summary>
     public class RuleTests
     {
+        [Fact]
+        public void R1_WireNamesAndRequiredFlagsOfTheDeclaredContractsHold()
+        {
+            Assert.Equal("T1", Json.Read<GetTrackDetailsRequest>("{\"TrackID\":\"T1\"}").Track_Id);
+
+            var mail = Json.Read<SendEMailRequest>(
+                "{\"MailRef\":\"R\",\"MailID\":\"1\",\"MailBody\":\"B\",\"MailTo\":\"a@b.c\",\"MailCC\":null,\"MailSender\":\"S\"}");
+            Assert.Equal("a@b.c", mail.MailTO);
+            Assert.Null(mail.MailCC);
+
+            Assert.Throws<SerializationException>(() => Json.Read<SendEMailRequest>(
+                "{\"MailRef\":\"R\",\"MailID\":\"1\",\"MailBody\":\"B\",\"MailTo\":\"a@b.c\",\"MailSender\":\"S\"}"));
+
+            var masters = Json.Read<MastersRequest>("{\"UserID\":\"u\",\"UserPwd\":\"p\",\"MasterType\":\"CTY\"}");
+            Assert.Equal("CTY", masters.MasterType);
+            Assert.Null(masters.Database);
+        }
+
         [Fact]
         public void R2_EachRequestBindsOnlyItsOwnSpelling()
         {
