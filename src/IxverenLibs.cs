@@ -1,6 +1,6 @@
 // IxverenLibs: the data library whose row types the contracts carry. The contracts name these rows
 // and read none of their members, so each row is a plain public class with no members, and the
-// three lists hold the rows that their replies and requests answer with.
+// five lists hold the rows that their replies and requests answer with.
 namespace IxverenLibs
 {
     using System.Collections.Generic;
@@ -77,7 +77,11 @@ namespace IxverenLibs
     {
     }
 
-    public class InvoiceMastList
+    public class InvoiceMast
+    {
+    }
+
+    public class InvoiceMastList : List<InvoiceMast>
     {
     }
 
@@ -85,7 +89,11 @@ namespace IxverenLibs
     {
     }
 
-    public class LogDataList
+    public class LogData
+    {
+    }
+
+    public class LogDataList : List<LogData>
     {
     }
 

@@ -82,6 +82,9 @@ namespace SellaNia.Tests
             Assert.Equal("IN", request.TrnType);
             Assert.Equal(3, request.StationScanData.Count);
 
+            var log = Json.Read<CreateLogUpdateRequest>("{\"UserID\":\"u\",\"UserPwd\":\"p\",\"LogData\":[{},{}]}");
+            Assert.Equal(2, log.LogData.Count);
+
             var reply = Json.Write(new GetInScanDetailsResponse
             {
                 Code = "200",
@@ -138,6 +141,13 @@ namespace SellaNia.Tests
 
             var reply = Json.Write(new SaveFATranJVResponse { Code = "200", Description = "Saved", VoucherNo = "JV9" });
             Assert.Equal("JV9", (string)reply["VoucherNo"]);
+
+            var invoices = Json.Write(new GetInvoiceListCustWiseResponse
+            {
+                Code = "200",
+                InvoiceList = new InvoiceMastList { new InvoiceMast(), new InvoiceMast() },
+            });
+            Assert.Equal(2, ((Newtonsoft.Json.Linq.JArray)invoices["InvoiceList"]).Count);
         }
 
         [Fact]
